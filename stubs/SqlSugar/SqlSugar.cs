@@ -1,0 +1,34 @@
+// Stand-in for the SqlSugar ORM, which the NuGet registry here does not serve:
+// only the mapping attributes that the DTOs use, holding what they are given.
+using System;
+
+namespace SqlSugar
+{
+    [AttributeUsage(AttributeTargets.Property)]
+    public class SugarColumnAttribute : Attribute
+    {
+        public bool IsPrimaryKey { get; set; }
+        public bool IsIdentity { get; set; }
+        public string ColumnDescription { get; set; }
+    }
+
+    public enum NavigateType
+    {
+        OneToMany
+    }
+
+    [AttributeUsage(AttributeTargets.Property)]
+    public class NavigateAttribute : Attribute
+    {
+        public NavigateAttribute(NavigateType navigateType, string name, string name2)
+        {
+            NavigateType = navigateType;
+            Name = name;
+            Name2 = name2;
+        }
+
+        public NavigateType NavigateType { get; }
+        public string Name { get; }
+        public string Name2 { get; }
+    }
+}
