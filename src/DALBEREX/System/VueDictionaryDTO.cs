@@ -11,7 +11,7 @@ namespace DALBEREX.System
         public string DicNo { get; set; }
 
         /// <summary>
-        /// ElemenentPlus的配置内容
+        /// ElementPlus的配置内容
         /// </summary>
         public string Config { get; set; }
 
