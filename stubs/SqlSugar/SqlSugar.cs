@@ -20,15 +20,15 @@ namespace SqlSugar
     [AttributeUsage(AttributeTargets.Property)]
     public class NavigateAttribute : Attribute
     {
-        public NavigateAttribute(NavigateType navigateType, string name, string name2)
+        public NavigateAttribute(NavigateType navigateType, string foreignKey, string primaryKey)
         {
             NavigateType = navigateType;
-            Name = name;
-            Name2 = name2;
+            ForeignKey = foreignKey;
+            PrimaryKey = primaryKey;
         }
 
         public NavigateType NavigateType { get; }
-        public string Name { get; }
-        public string Name2 { get; }
+        public string ForeignKey { get; }
+        public string PrimaryKey { get; }
     }
 }
